@@ -8,9 +8,19 @@ namespace System.Diagnostics.CodeAnalysis
     internal sealed class MemberNotNullAttribute : Attribute
     {
         /// <summary>
-        /// Never assigned here, so Members always returns null.
+        /// The members that are not null when the method returns.
         /// </summary>
         private readonly string[] _members;
+
+        public MemberNotNullAttribute(string member)
+        {
+            _members = new[] { member };
+        }
+
+        public MemberNotNullAttribute(params string[] members)
+        {
+            _members = members;
+        }
 
         public string[] Members
         {
@@ -22,11 +32,23 @@ namespace System.Diagnostics.CodeAnalysis
     internal sealed class MemberNotNullWhenAttribute : Attribute
     {
         /// <summary>
-        /// Neither field is assigned, so ReturnValue is always false and Members null.
+        /// The members are not null when the method returns ReturnValue.
         /// </summary>
         private readonly bool _returnValue;
 
         private readonly string[] _members;
+
+        public MemberNotNullWhenAttribute(bool returnValue, string member)
+        {
+            _returnValue = returnValue;
+            _members = new[] { member };
+        }
+
+        public MemberNotNullWhenAttribute(bool returnValue, params string[] members)
+        {
+            _returnValue = returnValue;
+            _members = members;
+        }
 
         public bool ReturnValue
         {

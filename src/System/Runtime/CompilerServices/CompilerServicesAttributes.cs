@@ -11,9 +11,14 @@ namespace System.Runtime.CompilerServices
         public const string RequiredMembers = "RequiredMembers";
 
         /// <summary>
-        /// No constructor assigns this, so FeatureName is always null.
+        /// Set by the constructor from the feature's name.
         /// </summary>
         private readonly string _featureName;
+
+        public CompilerFeatureRequiredAttribute(string featureName)
+        {
+            _featureName = featureName;
+        }
 
         public string FeatureName
         {
@@ -30,9 +35,14 @@ namespace System.Runtime.CompilerServices
     internal sealed class CallerArgumentExpressionAttribute : Attribute
     {
         /// <summary>
-        /// Never assigned, so ParameterName returns null.
+        /// The parameter whose argument's text the compiler passes.
         /// </summary>
         private readonly string _parameterName;
+
+        public CallerArgumentExpressionAttribute(string parameterName)
+        {
+            _parameterName = parameterName;
+        }
 
         public string ParameterName
         {
